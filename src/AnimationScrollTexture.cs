@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Unsealed concrete component, so scene code may derive further from it.
+/// </summary>
+public class AnimationScrollTexture : LifeViewMonoBehaviour.AnimationScrollTextureBase
+{
+}

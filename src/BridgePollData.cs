@@ -1,0 +1,9 @@
+using Life.Bridge;
+using UnityEngine;
+
+/// <summary>
+/// Sealed concrete component; Unity attaches it by this name, all behaviour inherited.
+/// </summary>
+public sealed class BridgePollData : ApplicationViewMonoBehaviour.BridgePollDataBase
+{
+}

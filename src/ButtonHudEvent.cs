@@ -1,0 +1,10 @@
+using Life.Entity.Condition;
+using Life.View;
+using UnityEngine;
+
+/// <summary>
+/// Sealed concrete component; Unity attaches it by this name, all behaviour inherited.
+/// </summary>
+public sealed class ButtonHudEvent : LifeViewMonoBehaviour.ButtonHudEventBase
+{
+}

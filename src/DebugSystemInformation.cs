@@ -1,0 +1,9 @@
+using Life.Unity.Debug;
+using UnityEngine;
+
+/// <summary>
+/// Sealed concrete component; Unity attaches it by this name, all behaviour inherited.
+/// </summary>
+public sealed class DebugSystemInformation : LifeViewMonoBehaviour.DebugSystemInformationBase
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Sealed concrete component; Unity attaches it by this name, all behaviour inherited.
+/// </summary>
+public sealed class DialogueWidgetItemContainer : ApplicationViewMonoBehaviour.DialogueWidgetItemContainerBase
+{
+}

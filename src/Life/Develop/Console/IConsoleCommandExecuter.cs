@@ -1,0 +1,5 @@
+namespace Life.Develop.Console {
+    public interface IConsoleCommandExecuter {
+        bool Execute(string input);
+    }
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Sealed concrete component; Unity attaches it by this name, all behaviour inherited.
+/// </summary>
+public sealed class SponsorPayPluginMonoBehaviourBridge : SponsorPayPluginMonoBehaviour
+{
+}

@@ -1,0 +1,9 @@
+using Life.Unity;
+using UnityEngine;
+
+/// <summary>
+/// Sealed concrete component; Unity attaches it by this name, all behaviour inherited.
+/// </summary>
+public sealed class WidgetLabel : LifeViewMonoBehaviour.WidgetLabelBase
+{
+}
