@@ -49,6 +49,7 @@ public class Testing : MonoBehaviour
 					// Passing false frees the bundle's data but keeps the object just instantiated
 					// from it.
 					this.www[i].assetBundle.Unload(false);
+					this.www[i].Dispose();
 					this.www.RemoveAt(i);
 				}
 			}
@@ -64,6 +65,10 @@ public class Testing : MonoBehaviour
 		{
 			Instantiate(entry);
 		}
+		// Frees the bundle's data, keeping the objects instantiated from it, so the same bundle
+		// can be loaded again.
+		www.assetBundle.Unload(false);
+		www.Dispose();
 	}
 
 	/// <summary>

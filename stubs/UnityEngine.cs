@@ -347,6 +347,11 @@ namespace UnityEngine
 
 		public bool isDone { get; }
 		public AssetBundle assetBundle { get; }
+
+		public void Dispose()
+		{
+			throw new NotSupportedException();
+		}
 	}
 
 	/// <summary>
