@@ -19,7 +19,7 @@ public sealed class UnityLoadingScreen : MonoBehaviour, IUnityLoadingScreen {
 
     void Awake() {
         // The UI has to be instantiated before the lookup, or Find cannot see the bar.
-        GameObject go = NGUITools.AddChild(gameObject, LoadingUI);
+        NGUITools.AddChild(gameObject, LoadingUI);
         progressBar = GameObject.Find(ProgressBarName);
         // The full-width scale is captured once, so progress always scales from the original size.
         progressBarSize = progressBar.transform.localScale;
