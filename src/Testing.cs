@@ -112,8 +112,7 @@ public class Testing : MonoBehaviour
 
 		if (Application.platform == RuntimePlatform.IPhonePlayer)
 		{
-			// On iOS "@" is percent-encoded, so the example above becomes
-			// "ui__icons%402x.unity3d".
+			// On iOS "@" is percent-encoded, so "ui/icons@2x" becomes "ui__icons%402x.unity3d".
 			sb.Replace("@", "%40");
 		}
 
